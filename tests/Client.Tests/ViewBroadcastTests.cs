@@ -83,7 +83,7 @@ namespace Client.Tests
             {
                 foreach (Form open in Application.OpenForms)
                 {
-                    if (open.Text == "提示")
+                    if (open != form && !(open is StateBar))
                     {
                         title = open.Text;
                         open.Close();
