@@ -21,8 +21,8 @@ namespace Client.Pub.Mainform.Notice.Broadcast
         {
             xDataGridView1.DataSource = dt;
             // The default range is today from 00:00 to 23:59.
-            xDateTimePicker1.Text = (DateTime.Now).ToString("yyyy-MM-dd 00:00");
-            xDateTimePicker2.Text = (DateTime.Now).ToString("yyyy-MM-dd 23:59");
+            xDateTimePicker1.Text = DateTime.Now.ToString("yyyy-MM-dd 00:00");
+            xDateTimePicker2.Text = DateTime.Now.ToString("yyyy-MM-dd 23:59");
         }
 
         private Common.DataSet.Pub.PUB_Message.PUB_MESSAGEDataTable dt = new Common.DataSet.Pub.PUB_Message.PUB_MESSAGEDataTable();
